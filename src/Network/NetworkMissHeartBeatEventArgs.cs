@@ -1,0 +1,166 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace GameFramework.Network
+{
+	/// <summary>
+	/// Managed view of a native event object. Every member forwards to the IL2CPP runtime through
+	/// pointers resolved once in the static constructor.
+	/// </summary>
+	public sealed class NetworkMissHeartBeatEventArgs : GameFrameworkEventArgs
+	{
+		static NetworkMissHeartBeatEventArgs()
+		{
+			// The class pointer is resolved and its native static initializer run before any field
+			// or method lookup, because every lookup below takes this pointer.
+			Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameFrameworkLibrary.dll", "GameFramework.Network", "NetworkMissHeartBeatEventArgs");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr);
+			NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__NetworkChannel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr, "<NetworkChannel>k__BackingField");
+			NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__MissCount_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr, "<MissCount>k__BackingField");
+			// Methods are found by metadata token, so these numbers hold only for the assembly
+			// build they were read from.
+			NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr, 100666562);
+			NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_get_NetworkChannel_Public_get_INetworkChannel_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr, 100666563);
+			NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_set_NetworkChannel_Private_set_Void_INetworkChannel_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr, 100666564);
+			NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_get_MissCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr, 100666565);
+			NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_set_MissCount_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr, 100666566);
+			NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_Create_Public_Static_NetworkMissHeartBeatEventArgs_INetworkChannel_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr, 100666567);
+			NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr, 100666568);
+		}
+
+		/// <summary>
+		/// Allocates a new native object and then runs its parameterless native constructor on it.
+		/// Allocation alone runs no constructor code.
+		/// </summary>
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe NetworkMissHeartBeatEventArgs() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkMissHeartBeatEventArgs>.NativeClassPtr))
+		{
+			// Receives any exception thrown on the native side. A non-zero value is rethrown as a
+			// managed exception by the next call.
+			IntPtr intPtr = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe INetworkChannel NetworkChannel
+		{
+			[CallerCount(18)]
+			[CachedScanResults(RefRangeStart = 20958, RefRangeEnd = 20976, XrefRangeStart = 20958, XrefRangeEnd = 20976, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			get
+			{
+				// Throws if this wrapper holds no native pointer, before any native call is made.
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_get_NetworkChannel_Public_get_INetworkChannel_0, this.Pointer, null, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr3 = intPtr2;
+				// A null native reference maps to null. Otherwise the pool supplies the wrapper
+				// for that pointer.
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<INetworkChannel>(intPtr3);
+			}
+			[Il2CppInterop.Common.Attributes.CallerCount(2)]
+			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 20977, RefRangeEnd = 20979, XrefRangeStart = 20977, XrefRangeEnd = 20979, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr = IntPtr.Zero;
+				// Native invoke takes an array of argument pointers. This one-slot array holds the
+				// channel reference, which is zero when value is null.
+				IntPtr* value2 = stackalloc IntPtr[1];
+				*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				// Calls the native private setter, so its logic runs, unlike a direct write to the
+				// backing field.
+				IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_set_NetworkChannel_Private_set_Void_INetworkChannel_0, this.Pointer, (void**)value2, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+		}
+
+		public unsafe int MissCount
+		{
+			[CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_get_MissCount_Public_get_Int32_0, this.Pointer, null, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// The native call returns the int boxed, so the result is unboxed and read as four
+				// bytes.
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public override unsafe void Clear()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0, this.Pointer, null, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		/// <summary>
+		/// Wraps an existing native object. No native constructor runs.
+		/// </summary>
+		public NetworkMissHeartBeatEventArgs(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public unsafe INetworkChannel _NetworkChannel_k__BackingField
+		{
+			get
+			{
+				// Reads the field at its native offset, bypassing the getter method.
+				IntPtr value = *(IntPtr*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__NetworkChannel_k__BackingField)));
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<INetworkChannel>(value);
+			}
+			set
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				// Reference stores go through the GC write barrier so the collector tracks the new
+				// reference.
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__NetworkChannel_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe int _MissCount_k__BackingField
+		{
+			get
+			{
+				// An int holds no reference, so it is read and written at its offset without a
+				// barrier.
+				return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__MissCount_k__BackingField)));
+			}
+			set
+			{
+				*(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__MissCount_k__BackingField))) = value;
+			}
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr__NetworkChannel_k__BackingField;
+
+		private static readonly IntPtr NativeFieldInfoPtr__MissCount_k__BackingField;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_NetworkChannel_Public_get_INetworkChannel_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_NetworkChannel_Private_set_Void_INetworkChannel_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_MissCount_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_MissCount_Private_set_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_NetworkMissHeartBeatEventArgs_INetworkChannel_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Void_0;
+	}
+}

@@ -1,0 +1,54 @@
+using Il2CppSystem.Collections.Generic;
+
+namespace GameFramework.Sound;
+
+public sealed partial class SoundManager : GameFrameworkModule
+{
+    public sealed partial class SoundGroup : Il2CppSystem.Object
+    {
+        /// <summary>
+        /// Reads and writes the native field in place, so changes take effect on the game's own
+        /// object immediately. Each access looks the offset up again rather than caching it.
+        /// </summary>
+        public unsafe bool m_Mute
+        {
+            get
+            {
+                // Throws if this wrapper has no native object behind it, so no raw pointer math
+                // runs on a null base.
+                nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                long offset = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SoundManager.SoundGroup.NativeFieldInfoPtr_m_Mute);
+                void* ptr = (byte*)num + offset;
+                // The field is read as a single byte, with nonzero meaning muted.
+                return *(bool*)ptr;
+            }
+            set
+            {
+                nint num2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                long offset = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SoundManager.SoundGroup.NativeFieldInfoPtr_m_Mute);
+                void* ptr = (byte*)num2 + offset;
+                *(bool*)ptr = value;
+            }
+        }
+
+        public unsafe float m_Volume
+        {
+            get
+            {
+                nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                long offset = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SoundManager.SoundGroup.NativeFieldInfoPtr_m_Volume);
+                void* ptr = (byte*)num + offset;
+                // No clamping happens on get or set; any float, including negative or NaN, is
+                // stored as given.
+                return *(float*)ptr;
+            }
+            set
+            {
+                nint num2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                long offset = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SoundManager.SoundGroup.NativeFieldInfoPtr_m_Volume);
+                void* ptr = (byte*)num2 + offset;
+                *(float*)ptr = value;
+            }
+        }
+    }
+}
