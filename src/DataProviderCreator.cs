@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -86,6 +85,40 @@ namespace GameFramework
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
+            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public static unsafe void EnsureCachedBytesSize<T>(int ensureSize)
+        {
+            var il2cppException = IntPtr.Zero;
+            var ptr = stackalloc IntPtr[1];
+            ptr[0] = (IntPtr)(&ensureSize);
+            var ret = IL2CPP.il2cpp_runtime_invoke(
+                DataProviderCreator.MethodInfoStoreGeneric_EnsureCachedBytesSize_Public_Static_Void_Int32_0<T>.Pointer,
+                IntPtr.Zero, (void**)ptr,
+                ref il2cppException);
+            Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
+            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public static unsafe IDataProvider<T> Create<T>(T owner, global::GameFramework.Resource.IResourceManager resourceManager,
+            IDataProviderHelper<T> dataProviderHelper) where T : class
+        {
+            var il2cppException = IntPtr.Zero;
+            var ptr = stackalloc IntPtr[3];
+            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(owner as Il2CppObjectBase);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(resourceManager);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(dataProviderHelper);
+            var ret = IL2CPP.il2cpp_runtime_invoke(
+                DataProviderCreator.MethodInfoStoreGeneric_Create_Public_Static_IDataProvider_1_T_T_IResourceManager_IDataProviderHelper_1_T_0<T>.Pointer,
+                IntPtr.Zero, (void**)ptr,
+                ref il2cppException);
+            Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<IDataProvider<T>>(ret);
+        }
+
         /// <summary>
         /// One nested class per type argument caches the bound method, so MakeGenericMethod runs
         /// once for each T rather than on every call.
@@ -111,10 +144,6 @@ namespace GameFramework
             }
         }
 
-        /// <summary>
-        /// The EnsureCachedBytesSize and Create bindings are prepared in the same way, yet no
-        /// method here invokes them.
-        /// </summary>
         private static class MethodInfoStoreGeneric_EnsureCachedBytesSize_Public_Static_Void_Int32_0<T>
         {
             public static IntPtr Pointer;

@@ -54,10 +54,34 @@ public class FsmState<T> : global::Il2CppSystem.Object where T : class
 
     private static readonly IntPtr NativeMethodInfoPtr_OnEnter_FamOrAssem_Virtual_New_Void_IFsm_1_T_0;
 
-    /// <summary>
-    /// Handles for OnUpdate and OnLeave are resolved but no wrapper method here uses them.
-    /// </summary>
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe virtual void OnUpdate(global::GameFramework.Fsm.IFsm<T> fsm, float elapseSeconds, float realElapseSeconds)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        var ex = default(IntPtr);
+        var __args = stackalloc void*[3];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[1] = &elapseSeconds;
+        __args[2] = &realElapseSeconds;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), NativeMethodInfoPtr_OnUpdate_FamOrAssem_Virtual_New_Void_IFsm_1_T_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), (void**)__args, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_FamOrAssem_Virtual_New_Void_IFsm_1_T_Single_Single_0;
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe virtual void OnLeave(global::GameFramework.Fsm.IFsm<T> fsm, bool isShutdown)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        var ex = default(IntPtr);
+        var __args = stackalloc void*[2];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[1] = &isShutdown;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), NativeMethodInfoPtr_OnLeave_FamOrAssem_Virtual_New_Void_IFsm_1_T_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), (void**)__args, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
 
     private static readonly IntPtr NativeMethodInfoPtr_OnLeave_FamOrAssem_Virtual_New_Void_IFsm_1_T_Boolean_0;
 

@@ -7,7 +7,6 @@ namespace GameFramework.Fsm
     using Il2CppInterop.Runtime.Runtime;
     using Il2CppInterop.Runtime.InteropTypes;
     using Il2CppInterop.Runtime.InteropTypes.Arrays;
-    using Il2CppInterop.Runtime.Injection;
     /// <summary>
     /// Managed view of the game's generic state machine interface, closed over owner type T. Every
     /// member forwards to the native object behind the pointer given to the constructor. Nothing is
@@ -495,6 +494,18 @@ namespace GameFramework.Fsm
             public static readonly System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(GameFramework.Fsm.IFsm<T>.NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Void_String_TData_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<GameFramework.Fsm.IFsm<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] {Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TData>.NativeClassPtr))
             }
             ))));
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe void SetData<TData>(string name, TData data) where TData : Variable
+        {
+            var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr __exception = default;
+            var __args = stackalloc System.IntPtr[2];
+            __args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+            __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_SetData_Public_Abstract_Virtual_New_Void_String_TData_0<TData>.Pointer), __this, (void**)__args, ref __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
         private static readonly System.IntPtr NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Void_String_TData_0;

@@ -1,9 +1,7 @@
 using System;
-using UnityEngine;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace GameFramework.Localization;

@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -95,6 +94,28 @@ namespace GameFramework.Network
 				// bytes.
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
+			[CallerCount(0)]
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr* value2 = stackalloc IntPtr[1];
+				*value2 = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_set_MissCount_Private_set_Void_Int32_0, this.Pointer, (void**)value2, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+		}
+
+		[CallerCount(0)]
+		public static unsafe NetworkMissHeartBeatEventArgs Create(INetworkChannel networkChannel, int missCount)
+		{
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(networkChannel);
+			ptr[1] = (IntPtr)(&missCount);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_Create_Public_Static_NetworkMissHeartBeatEventArgs_INetworkChannel_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NetworkMissHeartBeatEventArgs>(intPtr2);
 		}
 
 		[CallerCount(0)]

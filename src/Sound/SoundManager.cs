@@ -50,5 +50,31 @@ public sealed partial class SoundManager : GameFrameworkModule
                 *(float*)ptr = value;
             }
         }
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_m_Mute;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_m_Volume;
+
+        static SoundGroup()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<SoundGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SoundManager>.NativeClassPtr, "SoundGroup");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SoundGroup>.NativeClassPtr);
+            NativeFieldInfoPtr_m_Mute = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SoundGroup>.NativeClassPtr, "m_Mute");
+            NativeFieldInfoPtr_m_Volume = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SoundGroup>.NativeClassPtr, "m_Volume");
+        }
+
+        public SoundGroup(System.IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    static SoundManager()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<SoundManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("GameFrameworkLibrary.dll", "GameFramework.Sound", "SoundManager");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SoundManager>.NativeClassPtr);
+    }
+
+    public SoundManager(System.IntPtr pointer) : base(pointer)
+    {
     }
 }
