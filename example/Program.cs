@@ -96,7 +96,7 @@ catch (Il2CppException e)
 Console.WriteLine("5. System language");
 var culture = CultureInfo.CurrentCulture.Name;
 var localizationHelper = new ILocalizationHelper(Host.New(GameImage, "Game.LocalizationHelper", culture));
-Console.WriteLine($"   culture '{culture}': {localizationHelper.SystemLanguage}");
+Console.WriteLine($"   culture '{(culture == "" ? "invariant" : culture)}': {localizationHelper.SystemLanguage}");
 
 Console.WriteLine("6. Missed-heartbeat event");
 var channel = new INetworkChannel(Host.New(LibraryImage, "GameFramework.Network.NetworkChannel", "Lobby"));

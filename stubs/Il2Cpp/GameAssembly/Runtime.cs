@@ -56,7 +56,7 @@ namespace GameAssembly
     {
         public NativeImage Image;
         public string Namespace, Name;
-        public NativeClass Parent, Definition, Element;
+        public NativeClass Parent, Definition;
         public List<NativeClass> Interfaces = new(), Nested = new();
         public List<NativeField> Fields = new();
         public List<NativeMethod> Methods = new();
@@ -166,7 +166,7 @@ namespace GameAssembly
         {
             if (!Arrays.TryGetValue(element, out var array))
             {
-                Arrays[element] = array = new NativeClass { Image = element.Image, Namespace = element.Namespace, Name = element.Name + "[]", Parent = Classes.Object, Element = element };
+                Arrays[element] = array = new NativeClass { Image = element.Image, Namespace = element.Namespace, Name = element.Name + "[]", Parent = Classes.Object };
                 array.Handle = Handle(array);
             }
             return array;

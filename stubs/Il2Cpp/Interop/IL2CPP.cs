@@ -72,11 +72,8 @@ namespace Il2CppInterop.Runtime
 
     public class Il2CppException : Exception
     {
-        public readonly IntPtr Il2cppObject;
-
         public Il2CppException(IntPtr exception) : base(Describe(exception))
         {
-            Il2cppObject = exception;
         }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)
