@@ -252,10 +252,14 @@ namespace GameAssembly
             var slots = (void**)Marshal.AllocHGlobal(8 * Math.Max(args.Length, 1));
             for (var i = 0; i < args.Length; i++)
             {
+                if (args[i] is IntPtr p)
+                {
+                    slots[i] = (void*)p;
+                    continue;
+                }
                 var slot = (void*)Marshal.AllocHGlobal(8);
                 switch (args[i])
                 {
-                    case IntPtr p: slots[i] = (void*)p; continue;
                     case int v: *(int*)slot = v; break;
                     case float v: *(float*)slot = v; break;
                     case bool v: *(bool*)slot = v; break;
