@@ -12,7 +12,7 @@ public class FsmState<T> : global::Il2CppSystem.Object where T : class
     public unsafe FsmState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FsmState<T>>.NativeClassPtr))
     {
         var ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
         // Rethrows a runtime exception raised inside the native constructor as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -25,15 +25,15 @@ public class FsmState<T> : global::Il2CppSystem.Object where T : class
     public unsafe virtual void OnInit(global::GameFramework.Fsm.IFsm<T> fsm)
     {
         // Throws if this wrapper has no native object, before any argument is marshalled.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ex = default(IntPtr);
         var __args = stackalloc void*[1];
         // A null fsm is passed through as a null pointer; the runtime method decides how to treat
         // it.
-        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         // Looks up the override on the runtime object's own class, so a state subclass's OnInit
         // runs even when called through this wrapper.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), NativeMethodInfoPtr_OnInit_FamOrAssem_Virtual_New_Void_IFsm_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), (void**)__args, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_FamOrAssem_Virtual_New_Void_IFsm_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -43,12 +43,12 @@ public class FsmState<T> : global::Il2CppSystem.Object where T : class
     [CachedScanResults(RefRangeStart = 91, RefRangeEnd = 20335, XrefRangeStart = 91, XrefRangeEnd = 20335, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe virtual void OnEnter(global::GameFramework.Fsm.IFsm<T> fsm)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ex = default(IntPtr);
         var __args = stackalloc void*[1];
-        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         // Dispatches virtually like OnInit, so the runtime subclass's entry step runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), NativeMethodInfoPtr_OnEnter_FamOrAssem_Virtual_New_Void_IFsm_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), (void**)__args, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_FamOrAssem_Virtual_New_Void_IFsm_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -58,13 +58,13 @@ public class FsmState<T> : global::Il2CppSystem.Object where T : class
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe virtual void OnUpdate(global::GameFramework.Fsm.IFsm<T> fsm, float elapseSeconds, float realElapseSeconds)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ex = default(IntPtr);
         var __args = stackalloc void*[3];
-        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         __args[1] = &elapseSeconds;
         __args[2] = &realElapseSeconds;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), NativeMethodInfoPtr_OnUpdate_FamOrAssem_Virtual_New_Void_IFsm_1_T_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), (void**)__args, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_FamOrAssem_Virtual_New_Void_IFsm_1_T_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -74,12 +74,12 @@ public class FsmState<T> : global::Il2CppSystem.Object where T : class
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe virtual void OnLeave(global::GameFramework.Fsm.IFsm<T> fsm, bool isShutdown)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ex = default(IntPtr);
         var __args = stackalloc void*[2];
-        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         __args[1] = &isShutdown;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), NativeMethodInfoPtr_OnLeave_FamOrAssem_Virtual_New_Void_IFsm_1_T_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), (void**)__args, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLeave_FamOrAssem_Virtual_New_Void_IFsm_1_T_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -89,12 +89,12 @@ public class FsmState<T> : global::Il2CppSystem.Object where T : class
     [CachedScanResults(RefRangeStart = 91, RefRangeEnd = 20335, XrefRangeStart = 91, XrefRangeEnd = 20335, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe virtual void OnDestroy(global::GameFramework.Fsm.IFsm<T> fsm)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ex = default(IntPtr);
         var __args = stackalloc void*[1];
-        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         // Dispatches virtually like OnInit, so the runtime subclass's teardown runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), NativeMethodInfoPtr_OnDestroy_FamOrAssem_Virtual_New_Void_IFsm_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), (void**)__args, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_FamOrAssem_Virtual_New_Void_IFsm_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -104,13 +104,13 @@ public class FsmState<T> : global::Il2CppSystem.Object where T : class
     [CachedScanResults(RefRangeStart = 1258309, RefRangeEnd = 1258324, XrefRangeStart = 1258295, XrefRangeEnd = 1258309, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ChangeState<TState>(global::GameFramework.Fsm.IFsm<T> fsm) where TState : global::GameFramework.Fsm.FsmState<T>
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ex = default(IntPtr);
         var __args = stackalloc void*[1];
-        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         // Calls the closed generic method directly, not through virtual lookup, so a subclass
         // override in the runtime is not consulted.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ChangeState_Protected_Void_IFsm_1_T_0<TState>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), (void**)__args, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ChangeState_Protected_Void_IFsm_1_T_0<TState>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -134,17 +134,17 @@ public class FsmState<T> : global::Il2CppSystem.Object where T : class
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1258324, XrefRangeEnd = 1258354, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ChangeState(global::GameFramework.Fsm.IFsm<T> fsm, global::Il2CppSystem.Type stateType)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ex = default(IntPtr);
         // Two argument slots: the machine and the target state type, in the order the native
         // signature expects.
         var __args = stackalloc void*[2];
-        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         // A null stateType is passed as a null pointer; checking it is left to the runtime method.
-        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateType as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateType);
         // Uses the non-generic overload's handle directly, so the target type is chosen at runtime
         // instead of through a cached closed method.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeState_Protected_Void_IFsm_1_T_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase), (void**)__args, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeState_Protected_Void_IFsm_1_T_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -27,7 +27,7 @@ public class ILocalizationHelper : Il2CppObjectBase
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native call returns a boxed enum, so the value is unboxed and read as
 				// Language.
-				return *(Language*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+				return *(Language*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
 		}
 	}

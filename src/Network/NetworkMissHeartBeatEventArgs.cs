@@ -140,7 +140,7 @@ namespace GameFramework.Network
 			get
 			{
 				// Reads the field at its native offset, bypassing the getter method.
-				IntPtr value = *(IntPtr*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__NetworkChannel_k__BackingField)));
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__NetworkChannel_k__BackingField));
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<INetworkChannel>(value);
 			}
 			set
@@ -158,11 +158,11 @@ namespace GameFramework.Network
 			{
 				// An int holds no reference, so it is read and written at its offset without a
 				// barrier.
-				return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__MissCount_k__BackingField)));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__MissCount_k__BackingField));
 			}
 			set
 			{
-				*(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__MissCount_k__BackingField))) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__MissCount_k__BackingField)) = value;
 			}
 		}
 
