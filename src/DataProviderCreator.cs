@@ -78,7 +78,7 @@ namespace GameFramework
             var il2cppException = IntPtr.Zero;
             var ptr = (IntPtr*)null;
             // The returned object is not read, because the native method returns void.
-            var ret = IL2CPP.il2cpp_runtime_invoke(
+            IL2CPP.il2cpp_runtime_invoke(
                 DataProviderCreator.MethodInfoStoreGeneric_FreeCachedBytes_Public_Static_Void_0<T>.Pointer,
                 IntPtr.Zero, (void**)ptr,
                 ref il2cppException);
@@ -93,7 +93,7 @@ namespace GameFramework
             var il2cppException = IntPtr.Zero;
             var ptr = stackalloc IntPtr[1];
             ptr[0] = (IntPtr)(&ensureSize);
-            var ret = IL2CPP.il2cpp_runtime_invoke(
+            IL2CPP.il2cpp_runtime_invoke(
                 DataProviderCreator.MethodInfoStoreGeneric_EnsureCachedBytesSize_Public_Static_Void_Int32_0<T>.Pointer,
                 IntPtr.Zero, (void**)ptr,
                 ref il2cppException);

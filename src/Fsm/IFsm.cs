@@ -254,7 +254,7 @@ namespace GameFramework.Fsm
             void** __args = null;
             // The closed pointer for this TState is used here, not the open one from the static
             // constructor, because an open generic method cannot be invoked.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Start_Public_Abstract_Virtual_New_Void_0<TState>.Pointer), __this, __args, ref __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Start_Public_Abstract_Virtual_New_Void_0<TState>.Pointer), __this, __args, ref __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -276,7 +276,7 @@ namespace GameFramework.Fsm
             // implementation, and any error it raises comes back through the exception check
             // below.
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateType);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_Void_Type_0), __this, (void**)__args, ref __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_Void_Type_0), __this, (void**)__args, ref __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -410,7 +410,7 @@ namespace GameFramework.Fsm
             // The list is passed by its native pointer, so the native code writes straight into
             // the caller's list object.
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(results);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllStates_Public_Abstract_Virtual_New_Void_List_1_FsmState_1_T_0), __this, (void**)__args, ref __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllStates_Public_Abstract_Virtual_New_Void_List_1_FsmState_1_T_0), __this, (void**)__args, ref __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -504,7 +504,7 @@ namespace GameFramework.Fsm
             var __args = stackalloc System.IntPtr[2];
             __args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
             __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_SetData_Public_Abstract_Virtual_New_Void_String_TData_0<TData>.Pointer), __this, (void**)__args, ref __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_SetData_Public_Abstract_Virtual_New_Void_String_TData_0<TData>.Pointer), __this, (void**)__args, ref __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -525,7 +525,7 @@ namespace GameFramework.Fsm
             // A null data argument is passed as a zero pointer. What the machine does with it is
             // up to the native implementation.
             __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Void_String_Variable_0), __this, (void**)__args, ref __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Void_String_Variable_0), __this, (void**)__args, ref __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -17,12 +17,10 @@ public class ILocalizationHelper : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			unsafe
 			{
-				IntPtr* intPtr2 = stackalloc IntPtr[0];
-				IntPtr obj = NativeMethodInfoPtr_get_SystemLanguage_Public_Abstract_Virtual_New_get_Language_0;
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Resolves the override on the live object's actual class, since the stored method
 				// is abstract; invoking it directly would not reach the implementation.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), obj), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SystemLanguage_Public_Abstract_Virtual_New_get_Language_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				// Turns a native exception into a managed throw before the result is read.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native call returns a boxed enum, so the value is unboxed and read as

@@ -59,10 +59,9 @@ namespace GameFramework.Network
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_get_NetworkChannel_Public_get_INetworkChannel_0, this.Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				// A null native reference maps to null. Otherwise the pool supplies the wrapper
 				// for that pointer.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<INetworkChannel>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<INetworkChannel>(intPtr2);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(2)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 20977, RefRangeEnd = 20979, XrefRangeStart = 20977, XrefRangeEnd = 20979, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
