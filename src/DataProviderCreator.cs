@@ -51,12 +51,12 @@ namespace GameFramework
         public static unsafe int GetCachedBytesSize<T>()
         {
             var il2cppException = IntPtr.Zero;
-            var ptr = (IntPtr*)null;
+            var arguments = (IntPtr*)null;
             // Static calls pass IntPtr.Zero as the instance and a null argument array, because the
             // native method takes no parameters.
             var ret = IL2CPP.il2cpp_runtime_invoke(
                 DataProviderCreator.MethodInfoStoreGeneric_GetCachedBytesSize_Public_Static_Int32_0<T>.Pointer,
-                IntPtr.Zero, (void**)ptr,
+                IntPtr.Zero, (void**)arguments,
                 ref il2cppException);
             // Turns a native exception into a managed one before the return value is read, so a
             // failed call never yields a size.
@@ -76,11 +76,11 @@ namespace GameFramework
         public static unsafe void FreeCachedBytes<T>()
         {
             var il2cppException = IntPtr.Zero;
-            var ptr = (IntPtr*)null;
+            var arguments = (IntPtr*)null;
             // The returned object is not read, because the native method returns void.
             IL2CPP.il2cpp_runtime_invoke(
                 DataProviderCreator.MethodInfoStoreGeneric_FreeCachedBytes_Public_Static_Void_0<T>.Pointer,
-                IntPtr.Zero, (void**)ptr,
+                IntPtr.Zero, (void**)arguments,
                 ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
@@ -91,11 +91,11 @@ namespace GameFramework
         public static unsafe void EnsureCachedBytesSize<T>(int ensureSize)
         {
             var il2cppException = IntPtr.Zero;
-            var ptr = stackalloc IntPtr[1];
-            ptr[0] = (IntPtr)(&ensureSize);
+            var arguments = stackalloc IntPtr[1];
+            arguments[0] = (IntPtr)(&ensureSize);
             IL2CPP.il2cpp_runtime_invoke(
                 DataProviderCreator.MethodInfoStoreGeneric_EnsureCachedBytesSize_Public_Static_Void_Int32_0<T>.Pointer,
-                IntPtr.Zero, (void**)ptr,
+                IntPtr.Zero, (void**)arguments,
                 ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
@@ -107,13 +107,13 @@ namespace GameFramework
             IDataProviderHelper<T> dataProviderHelper) where T : class
         {
             var il2cppException = IntPtr.Zero;
-            var ptr = stackalloc IntPtr[3];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(owner as Il2CppObjectBase);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(resourceManager);
-            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(dataProviderHelper);
+            var arguments = stackalloc IntPtr[3];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(owner as Il2CppObjectBase);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(resourceManager);
+            arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(dataProviderHelper);
             var ret = IL2CPP.il2cpp_runtime_invoke(
                 DataProviderCreator.MethodInfoStoreGeneric_Create_Public_Static_IDataProvider_1_T_T_IResourceManager_IDataProviderHelper_1_T_0<T>.Pointer,
-                IntPtr.Zero, (void**)ptr,
+                IntPtr.Zero, (void**)arguments,
                 ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<IDataProvider<T>>(ret);

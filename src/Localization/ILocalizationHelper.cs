@@ -14,18 +14,18 @@ public class ILocalizationHelper : Il2CppObjectBase
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			unsafe
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Resolves the override on the live object's actual class, since the stored method
 				// is abstract; invoking it directly would not reach the implementation.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SystemLanguage_Public_Abstract_Virtual_New_get_Language_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SystemLanguage_Public_Abstract_Virtual_New_get_Language_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// Turns a native exception into a managed throw before the result is read.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns a boxed enum, so the value is unboxed and read as
 				// Language.
-				return *(Language*)IL2CPP.il2cpp_object_unbox(intPtr3);
+				return *(Language*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 	}

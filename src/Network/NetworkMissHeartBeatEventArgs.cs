@@ -43,9 +43,9 @@ namespace GameFramework.Network
 		{
 			// Receives any exception thrown on the native side. A non-zero value is rethrown as a
 			// managed exception by the next call.
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe INetworkChannel NetworkChannel
@@ -56,27 +56,27 @@ namespace GameFramework.Network
 			{
 				// Throws if this wrapper holds no native pointer, before any native call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_get_NetworkChannel_Public_get_INetworkChannel_0, this.Pointer, null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_get_NetworkChannel_Public_get_INetworkChannel_0, this.Pointer, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A null native reference maps to null. Otherwise the pool supplies the wrapper
 				// for that pointer.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<INetworkChannel>(intPtr2);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<INetworkChannel>(result);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(2)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 20977, RefRangeEnd = 20979, XrefRangeStart = 20977, XrefRangeEnd = 20979, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// Native invoke takes an array of argument pointers. This one-slot array holds the
 				// channel reference, which is zero when value is null.
-				IntPtr* value2 = stackalloc IntPtr[1];
-				*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* arguments = stackalloc IntPtr[1];
+				*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Calls the native private setter, so its logic runs, unlike a direct write to the
 				// backing field.
-				IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_set_NetworkChannel_Private_set_Void_INetworkChannel_0, this.Pointer, (void**)value2, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_set_NetworkChannel_Private_set_Void_INetworkChannel_0, this.Pointer, (void**)arguments, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -86,35 +86,35 @@ namespace GameFramework.Network
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_get_MissCount_Public_get_Int32_0, this.Pointer, null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_get_MissCount_Public_get_Int32_0, this.Pointer, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the int boxed, so the result is unboxed and read as four
 				// bytes.
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			[CallerCount(0)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* value2 = stackalloc IntPtr[1];
-				*value2 = (IntPtr)(&value);
-				IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_set_MissCount_Private_set_Void_Int32_0, this.Pointer, (void**)value2, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr* arguments = stackalloc IntPtr[1];
+				*arguments = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_set_MissCount_Private_set_Void_Int32_0, this.Pointer, (void**)arguments, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
 		[CallerCount(0)]
 		public static unsafe NetworkMissHeartBeatEventArgs Create(INetworkChannel networkChannel, int missCount)
 		{
-			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(networkChannel);
-			ptr[1] = (IntPtr)(&missCount);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_Create_Public_Static_NetworkMissHeartBeatEventArgs_INetworkChannel_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NetworkMissHeartBeatEventArgs>(intPtr2);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr* arguments = stackalloc IntPtr[2];
+			*arguments = IL2CPP.Il2CppObjectBaseToPtr(networkChannel);
+			arguments[1] = (IntPtr)(&missCount);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_Create_Public_Static_NetworkMissHeartBeatEventArgs_INetworkChannel_Int32_0, IntPtr.Zero, (void**)arguments, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NetworkMissHeartBeatEventArgs>(result);
 		}
 
 		[CallerCount(0)]
@@ -122,9 +122,9 @@ namespace GameFramework.Network
 		public override unsafe void Clear()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0, this.Pointer, null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NetworkMissHeartBeatEventArgs.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -144,10 +144,10 @@ namespace GameFramework.Network
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier so the collector tracks the new
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__NetworkChannel_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NetworkMissHeartBeatEventArgs.NativeFieldInfoPtr__NetworkChannel_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

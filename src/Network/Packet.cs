@@ -26,9 +26,9 @@ namespace GameFramework.Network
 		[CachedScanResults(RefRangeStart = 1254402, RefRangeEnd = 1254474, XrefRangeStart = 1254402, XrefRangeEnd = 1254474, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Packet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Packet>.NativeClassPtr))
 		{
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Packet.NativeMethodInfoPtr__ctor_Protected_Void_0, this.Pointer, null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(Packet.NativeMethodInfoPtr__ctor_Protected_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -16,17 +16,17 @@ public sealed partial class SoundManager : GameFrameworkModule
             {
                 // Throws if this wrapper has no native object behind it, so no raw pointer math
                 // runs on a null base.
-                nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 long offset = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SoundManager.SoundGroup.NativeFieldInfoPtr_m_Mute);
-                void* ptr = (byte*)num + offset;
+                void* ptr = (byte*)self + offset;
                 // The field is read as a single byte, with nonzero meaning muted.
                 return *(bool*)ptr;
             }
             set
             {
-                nint num2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 long offset = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SoundManager.SoundGroup.NativeFieldInfoPtr_m_Mute);
-                void* ptr = (byte*)num2 + offset;
+                void* ptr = (byte*)self + offset;
                 *(bool*)ptr = value;
             }
         }
@@ -35,18 +35,18 @@ public sealed partial class SoundManager : GameFrameworkModule
         {
             get
             {
-                nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 long offset = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SoundManager.SoundGroup.NativeFieldInfoPtr_m_Volume);
-                void* ptr = (byte*)num + offset;
+                void* ptr = (byte*)self + offset;
                 // No clamping happens on get or set; any float, including negative or NaN, is
                 // stored as given.
                 return *(float*)ptr;
             }
             set
             {
-                nint num2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 long offset = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SoundManager.SoundGroup.NativeFieldInfoPtr_m_Volume);
-                void* ptr = (byte*)num2 + offset;
+                void* ptr = (byte*)self + offset;
                 *(float*)ptr = value;
             }
         }
